@@ -1,0 +1,10 @@
+using System.Reflection;
+using log4net;
+
+namespace RenroLia.ZhuLi.Global
+{
+	public class SysConfig
+	{
+		static ILog log = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
+	}
+}
