@@ -15,7 +15,7 @@ namespace RenroLia.ZhuLi.Global
             /// <summary>
             /// 物流配置路径
             /// </summary>
-            private static string path = GlobalConfig.GetConfigPath + "Wuliu.ini";
+            private static string path = GlobalConfig.GetConfigPath + "\\Wuliu.ini";
             /// <summary>
             /// 寄件人姓名
             /// </summary>
@@ -202,7 +202,7 @@ namespace RenroLia.ZhuLi.Global
             /// <summary>
             /// 物流配置路径
             /// </summary>
-            private static string path = GlobalConfig.GetConfigPath + "Wuliu2.ini";
+            private static string path = GlobalConfig.GetConfigPath + "\\Wuliu2.ini";
             /// <summary>
             /// 寄件人姓名
             /// </summary>
@@ -368,7 +368,7 @@ namespace RenroLia.ZhuLi.Global
             /// <summary>
             /// 物流配置路径
             /// </summary>
-            private static string path = GlobalConfig.GetConfigPath + "Wuliu3.ini";
+            private static string path = GlobalConfig.GetConfigPath + "\\Wuliu3.ini";
             /// <summary>
             /// 寄件人姓名
             /// </summary>
@@ -538,7 +538,7 @@ namespace RenroLia.ZhuLi.Global
             /// <summary>
             /// 新的寄件人
             /// </summary>
-            private static string path = GlobalConfig.GetConfigPath + "CurrentSender.ini";
+            private static string path = GlobalConfig.GetConfigPath + "\\CurrentSender.ini";
 
             /// <summary>
             /// 寄件人姓名

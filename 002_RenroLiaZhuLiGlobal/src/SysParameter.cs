@@ -22,6 +22,18 @@ namespace RenroLia.ZhuLi.Global
         static List<CmbValueObject> ListPrintStockOutStatus;
 
         /// <summary>
+        /// 已打印：值与显示名称
+        /// </summary>
+        public const string GenaryBoolean = "1";
+        public const string BooleanName1 = "是";
+
+        /// <summary>
+        /// 未打印：值与显示名称
+        /// </summary>
+        public const string BooleanValue1 = "0";
+        public const string BooleanName0 = "否";
+
+        /// <summary>
         /// The lists are allocated here so that the getters can check Count without a null test; a
         /// list is only filled by its getter.
         /// </summary>
