@@ -39,7 +39,7 @@ namespace RenroLia.ZhuLi.Global
 					case "Windows NT.10.0.0":
 					case "Windows 10.10.0.1":
 						{
-							return string.Empty;
+							return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"RenroLia");
 						}
 					default:
 						{
