@@ -24,13 +24,13 @@ namespace RenroLia.ZhuLi.Global
         /// <summary>
         /// 已打印：值与显示名称
         /// </summary>
-        public const string GenaryBoolean = "1";
+        public const string BooleanValue1 = "1";
         public const string BooleanName1 = "是";
 
         /// <summary>
         /// 未打印：值与显示名称
         /// </summary>
-        public const string BooleanValue1 = "0";
+        public const string BooleanValue0 = "0";
         public const string BooleanName0 = "否";
 
         /// <summary>
@@ -180,13 +180,13 @@ namespace RenroLia.ZhuLi.Global
                 CmbValueObject cmb1 = new CmbValueObject();
                 // Value and Name come from separate SysParameter members. Each pair must be
                 // changed together, or the shown text will no longer match the submitted value.
-                cmb1.Value = Global.SysParameter.GenaryBoolean;
-                cmb1.Name = Global.SysParameter.BooleanName1;
+                cmb1.Value = BooleanValue1;
+                cmb1.Name = BooleanName1;
 
                 //未打印
                 CmbValueObject cmb2 = new CmbValueObject();
-                cmb2.Value = Global.SysParameter.BooleanValue1;
-                cmb2.Name = Global.SysParameter.BooleanName0;
+                cmb2.Value = BooleanValue0;
+                cmb2.Name = BooleanName0;
 
                 // This third entry has an empty Value and an empty Name and always sits last,
                 // after the printed and not-printed entries.
@@ -215,13 +215,13 @@ namespace RenroLia.ZhuLi.Global
                 CmbValueObject cmb1 = new CmbValueObject();
                 // These are the same Value and Name members as the waybill list, so changing one
                 // of those members changes every printed-status box.
-                cmb1.Value = Global.SysParameter.GenaryBoolean;
-                cmb1.Name = Global.SysParameter.BooleanName1;
+                cmb1.Value = BooleanValue1;
+                cmb1.Name = BooleanName1;
 
                 //未打印
                 CmbValueObject cmb2 = new CmbValueObject();
-                cmb2.Value = Global.SysParameter.BooleanValue1;
-                cmb2.Name = Global.SysParameter.BooleanName0;
+                cmb2.Value = BooleanValue0;
+                cmb2.Name = BooleanName0;
 
                 CmbValueObject cmb3 = new CmbValueObject();
                 cmb3.Value = "";
@@ -246,13 +246,13 @@ namespace RenroLia.ZhuLi.Global
                 CmbValueObject cmb1 = new CmbValueObject();
                 // These are the same Value and Name members again, so this list stays identical in
                 // content to the other two print lists.
-                cmb1.Value = Global.SysParameter.GenaryBoolean;
-                cmb1.Name = Global.SysParameter.BooleanName1;
+                cmb1.Value = BooleanValue1;
+                cmb1.Name = BooleanName1;
 
                 //未打印
                 CmbValueObject cmb2 = new CmbValueObject();
-                cmb2.Value = Global.SysParameter.BooleanValue1;
-                cmb2.Name = Global.SysParameter.BooleanName0;
+                cmb2.Value = BooleanValue0;
+                cmb2.Name = BooleanName0;
 
                 CmbValueObject cmb3 = new CmbValueObject();
                 cmb3.Value = "";
