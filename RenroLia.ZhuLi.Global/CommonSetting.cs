@@ -15,7 +15,7 @@ namespace RenroLia.ZhuLi.Global
 		{
 			get
 			{
-				return INIOper.ReadInivalue("commonsetting", "menushow", path).ToLower() != "true" ? false : true;
+				return INIOper.ReadInivalue("commonsetting", "menushow", path).ToLower() == "true";
 			}
 			set
 			{

@@ -30,7 +30,7 @@ namespace RenroLia.ZhuLi.Global
 		{
 			get
 			{
-				return INIOper.ReadInivalue("rememberuser", "value", strPath).ToLower() != "true" ? false : true;
+				return INIOper.ReadInivalue("rememberuser", "value", strPath).ToLower() == "true";
 			}
 			set
 			{
@@ -42,7 +42,7 @@ namespace RenroLia.ZhuLi.Global
 		{
 			get
 			{
-				return INIOper.ReadInivalue("rememberpwd", "value", strPath).ToLower() != "true" ? false : true;
+				return INIOper.ReadInivalue("rememberpwd", "value", strPath).ToLower() == "true";
 			}
 			set
 			{

@@ -5,6 +5,6 @@ namespace RenroLia.ZhuLi.Global
 {
 	public class SysConfig
 	{
-		static ILog log = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
+		static ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
 	}
 }
