@@ -56,22 +56,22 @@ namespace RenroLia.ZhuLi.Global
 			public static List<CmbValueObject> GetListGoodStatus()
 			{
 				List<CmbValueObject> list = new List<CmbValueObject>();
-				CmbValueObject cmbValueObject = new CmbValueObject();
-				cmbValueObject.Value = "22";
-				cmbValueObject.Name = "全新";
-				CmbValueObject cmbValueObject2 = new CmbValueObject();
-				cmbValueObject2.Value = "23";
-				cmbValueObject2.Name = "二手";
-				CmbValueObject cmbValueObject3 = new CmbValueObject();
-				cmbValueObject3.Value = "25";
-				cmbValueObject3.Name = "翻新";
-				CmbValueObject cmbValueObject4 = new CmbValueObject();
-				cmbValueObject4.Value = "0";
-				cmbValueObject4.Name = "标准";
-				list.Add(cmbValueObject2);
-				list.Add(cmbValueObject3);
-				list.Add(cmbValueObject4);
-				list.Add(cmbValueObject);
+				CmbValueObject brandNew = new CmbValueObject();
+				brandNew.Value = "22";
+				brandNew.Name = "全新";
+				CmbValueObject secondHand = new CmbValueObject();
+				secondHand.Value = "23";
+				secondHand.Name = "二手";
+				CmbValueObject refurbished = new CmbValueObject();
+				refurbished.Value = "25";
+				refurbished.Name = "翻新";
+				CmbValueObject standard = new CmbValueObject();
+				standard.Value = "0";
+				standard.Name = "标准";
+				list.Add(secondHand);
+				list.Add(refurbished);
+				list.Add(standard);
+				list.Add(brandNew);
 				return list;
 			}
 
